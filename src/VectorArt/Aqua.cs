@@ -1,17 +1,53 @@
 using System;
 
-using Imaging.PostScript;
-
 using System.Drawing.Imaging;
 
 namespace VectorArt
 {
 	public partial class Aqua : Common, IAIGraphicObject
 	{
+		AquaButtonInfo aquaButton = new AquaButtonInfo();
+
+		public Aqua()
+		{
+			AddPart(aquaButton, aquaButton.Name);
+		}
+
+		public override IAIGraphicObject[] Children
+		{
+			get
+			{
+				return new IAIGraphicObject[] { aquaButton };
+			}
+		}
+
 		#region AquaButtonInfo object
 		#region class
 		public partial class AquaButtonInfo : Common, IAIGraphicObject
 		{
+			_rightInfo right = new _rightInfo();
+
+			public AquaButtonInfo()
+			{
+				AddPart(right, right.Name);
+			}
+
+			public override IAIGraphicObject[] Children
+			{
+				get
+				{
+					return new IAIGraphicObject[] { right };
+				}
+			}
+
+			public string Name
+			{
+				get
+				{
+					return "AquaButton";
+				}
+			}
+
 			#region Inner classes
 			public partial class _rightInfo : Common, IAIGraphicObject
 			{

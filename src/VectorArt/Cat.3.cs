@@ -8,7 +8,7 @@ using System.Resources;
 
 namespace VectorArt
 {
-    public class Cat :Common, IAIGraphicObject
+    public partial class Cat :Common, IAIGraphicObject
     {
         public void RenderHighlight(Graphics g) { }
         public bool Empty { get { return false; } }
@@ -29,8 +29,19 @@ namespace VectorArt
         public int DegeneratePathsDeleted;
         public int HairlinePathsDeleted;
         public string Help { get { return ""; } }
+        public AntialiasingOptions AntialiasingOptions;
+        Pen objPen;
+        public Point DrawingOffset;
+        TreeInfo tree = new TreeInfo();
+        DateInfo date = new DateInfo();
+        Cheshire_catInfo cheshire_cat = new Cheshire_catInfo();
+        Cat_headInfo cat_head = new Cat_headInfo();
         public Cat():base()
         {
+            AddPart(tree, tree.Name);
+            AddPart(date, date.Name);
+            AddPart(cheshire_cat, cheshire_cat.Name);
+            AddPart(cat_head, cat_head.Name);
         }
 
         public void SetPenPath(Pen P, GraphicsPath GP)
@@ -40,6 +51,34 @@ namespace VectorArt
             
             objPen = P;
             Process();
+        }
+        // D becomes the outline that objPen draws along it: a band of the pen's width along each
+        // flattened segment, with a disc at each join. The caller's path stays as it was.
+        // GraphicsPath.Widen does this on Windows, but libgdiplus leaves it unimplemented.
+        void Process()
+        {
+            GraphicsPath line = (GraphicsPath)D.Clone();
+            line.Flatten();
+            PointF[] p = line.PathPoints;
+            byte[] types = line.PathTypes;
+            float r = objPen.Width / 2;
+            D = new GraphicsPath(FillMode.Winding);
+            for (int start = 0, end; start < p.Length; start = end + 1)
+            {
+                for (end = start; end + 1 < p.Length && types[end + 1] != (byte)PathPointType.Start; end++) ;
+                bool closed = (types[end] & (byte)PathPointType.CloseSubpath) != 0;
+                for (int k = start; k <= end; k++)
+                {
+                    PointF a = p[k], b = p[k < end ? k + 1 : start];
+                    if (closed || k > start && k < end) D.AddEllipse(a.X - r, a.Y - r, 2 * r, 2 * r);
+                    float length = (float)Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
+                    if ((k < end || closed) && length > 0)
+                    {
+                        float nx = (a.Y - b.Y) * r / length, ny = (b.X - a.X) * r / length;
+                        D.AddPolygon(new PointF[] { new PointF(a.X + nx, a.Y + ny), new PointF(b.X + nx, b.Y + ny), new PointF(b.X - nx, b.Y - ny), new PointF(a.X - nx, a.Y - ny) });
+                    }
+                }
+            }
         }
         public void SetColor(Color C)
         {
@@ -70,7 +109,7 @@ namespace VectorArt
         {
             get
             {
-                IAIGraphicObject[] ret = new IAIGraphicObject[]{ };
+                IAIGraphicObject[] ret = new IAIGraphicObject[]{ tree, date, cheshire_cat, cat_head };
                 return ret;
             }
         }
@@ -84,6 +123,10 @@ namespace VectorArt
 
         public class FillmoreInfo : Common, IAIGraphicObject
         {
+            public int zOrder;
+            public bool Initialized;
+            public bool EvenOddFilling;
+            public Pen fm_newPen;
             public override IAIGraphicObject[] Children
             {
                 get
@@ -151,5 +194,10 @@ namespace VectorArt
             // geometry.
             D = gp;
         }
+    }
+
+    public enum AntialiasingOptions
+    {
+        PenAliased
     }
 }

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Drawing.Drawing2D;
-using AIVisualCode;
 
 namespace VectorArt {
     public partial class Cat : Common, IAIGraphicObject {

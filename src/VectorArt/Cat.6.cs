@@ -9,6 +9,13 @@ namespace VectorArt {
 
         public partial class Cat_headInfo : Common, IAIGraphicObject {
 
+            /// <summary>
+            /// The path is the extent of the figures that Paint draws in Cat.5.cs.
+            /// </summary>
+            public Cat_headInfo() {
+                pathCache.AddRectangle(System.Drawing.RectangleF.FromLTRB(269.16504f, 203.20355f, 546.83203f, 410.40996f));
+            }
+
             #region IAIGraphicObject Members
             /// <summary>
             /// A fresh empty array on each call, never null.

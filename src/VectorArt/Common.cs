@@ -21,12 +21,41 @@ namespace VectorArt
 		protected bool isVisible = true;
 		protected Matrix transform = new Matrix();
 		protected IAIGraphicObject parent = null; 
-		protected Hashtable hash = null; 
-		protected GraphicsPath pathCache = null;
+		protected Hashtable hash = new Hashtable(); 
+		protected GraphicsPath pathCache = new GraphicsPath();
 		protected bool bIncludeInvisibleObjectsInBounds = false;
 
 		public Common()
 		{
+		}
+
+		/// <summary>
+		/// The object's own path, which Path(m), the bounds and the regions read.
+		/// </summary>
+		public GraphicsPath D
+		{
+			get
+			{
+				return pathCache;
+			}
+			set
+			{
+				pathCache = value;
+			}
+		}
+
+		public static Cat.FillmoreInfo CreateFillmoreInfo()
+		{
+			return new Cat.FillmoreInfo();
+		}
+
+		/// <summary>
+		/// Makes part a child of this object, which FindChild finds under its lower-cased name.
+		/// </summary>
+		protected void AddPart(Common part, string name)
+		{
+			part.parent = (IAIGraphicObject) this;
+			hash[name.ToLower()] = part;
 		}
 
 		public virtual Region Region()
@@ -274,6 +303,12 @@ namespace VectorArt
 		
 	        public virtual void Paint(Graphics g, Matrix t)
 		{
+			// A hidden object hides its parts as well.
+			if(!IsVisible) return;
+			foreach(IAIGraphicObject child in Children)
+			{
+				child.Paint(g, t);
+			}
 		}
 		
 		public virtual void Paint(Graphics g, RectangleF bounds, float quality, out Matrix m, ImageAttributes imageAttribute)

@@ -179,7 +179,7 @@ namespace VectorArt
 				// This gradient is vertical, running from y 506.75 up to y 378.15, a length of
 				// 128.60. Position 0.3779 lands at about 506.75 − 0.3779 × 128.60 ≈ 458.15. So the
 				// dark band occupies the bottom of a cap that spans y from about 425 to 463.
-				tempBrush = new LinearGradientBrush(new PointF(355.93256f, 506.75195f), new PointF(355.9326f, 378.15112f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(355.93256f, 506.75195f), new PointF(355.93256f, 378.15112f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				// Positions may mix int and float literals. The array is inferred as float[], so 0
 				// and 1 here are 0f and 1f.
@@ -284,7 +284,7 @@ namespace VectorArt
 				path.AddBezier(342.4668f, 482.58496f, 347.5293f, 482.18066f, 351.68164f, 481.16797f, 355.5293f, 482.18066f);
 				path.AddBezier(355.5293f, 482.18066f, 359.37598f, 483.19336f, 364.13477f, 486.1289f, 364.13477f, 486.1289f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(336.7968f, 571.40234f), new PointF(336.79684f, 428.61768f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(336.7968f, 571.40234f), new PointF(336.7968f, 428.61768f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.38423336f, 0.5280997f, 0.6170821f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 148, 118, 129),Color.FromArgb(255, 148, 118, 129),Color.FromArgb(255, 177, 149, 160),Color.FromArgb(255, 207, 180, 190),Color.FromArgb(255, 207, 180, 190) };
@@ -345,7 +345,7 @@ namespace VectorArt
 				path.AddBezier(289.51318f, 576.5449f, 282.32422f, 581.3037f, 268.75684f, 585.55664f, 258.3286f, 577.8613f);
 				path.AddBezier(258.3286f, 577.8613f, 247.55762f, 569.91406f, 246.38037f, 566.8252f, 245.77344f, 556.49805f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(272.95898f, 503.44925f), new PointF(272.95895f, 636.2435f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(272.95898f, 503.44925f), new PointF(272.95898f, 636.2435f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.40943828f, 0.49999997f, 0.5905617f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 94, 227, 206),Color.FromArgb(255, 94, 227, 206),Color.FromArgb(255, 85, 172, 180),Color.FromArgb(255, 75, 116, 153),Color.FromArgb(255, 75, 116, 153) };
@@ -415,7 +415,7 @@ namespace VectorArt
 				path.AddBezier(394.10352f, 527.43945f, 392.28223f, 543.6387f, 380.25f, 550.6826f, 367.6787f, 550.8281f);
 				path.AddBezier(367.6787f, 550.8281f, 358.9707f, 550.9287f, 340.4414f, 541.6133f, 341.65723f, 526.73047f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(367.8515f, 589.96387f), new PointF(367.85153f, 463.79514f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(367.8515f, 589.96387f), new PointF(367.8515f, 463.79514f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.41613254f, 0.50503206f, 0.5838675f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 221, 209, 207),Color.FromArgb(255, 221, 209, 207),Color.FromArgb(255, 234, 231, 226),Color.FromArgb(255, 247, 253, 245),Color.FromArgb(255, 247, 253, 245) };
@@ -432,7 +432,7 @@ namespace VectorArt
 				path.AddBezier(354.6172f, 548.9043f, 363.42578f, 554.3721f, 380.23242f, 553.2578f, 386.7129f, 544.5508f);
 				path.AddBezier(386.7129f, 544.5508f, 393.19336f, 535.84375f, 393.29492f, 532.2988f, 394.0039f, 527.13477f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(367.83008f, 477.751f), new PointF(367.83005f, 605.2008f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(367.83008f, 477.751f), new PointF(367.83008f, 605.2008f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.41072387f, 0.5f, 0.58927613f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 204, 190, 192),Color.FromArgb(255, 204, 190, 192),Color.FromArgb(255, 178, 162, 172),Color.FromArgb(255, 151, 134, 152),Color.FromArgb(255, 151, 134, 152) };
@@ -448,7 +448,7 @@ namespace VectorArt
 				path.AddBezier(277.9707f, 519.4414f, 277.9707f, 505.62988f, 290.21045f, 494.43164f, 305.3081f, 494.43164f);
 				path.AddBezier(305.3081f, 494.43164f, 320.40625f, 494.43164f, 332.6455f, 505.62988f, 332.6455f, 519.4414f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(305.30804f, 598.61914f), new PointF(305.30807f, 440.9726f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(305.30804f, 598.61914f), new PointF(305.30804f, 440.9726f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.34681886f, 0.4571093f, 0.47590402f, 0.53063625f, 0.6531812f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 160, 142, 133),Color.FromArgb(255, 160, 142, 133),Color.FromArgb(255, 195, 178, 179),Color.FromArgb(255, 231, 215, 225),Color.FromArgb(255, 241, 234, 238),Color.FromArgb(255, 251, 254, 251),Color.FromArgb(255, 251, 254, 251) };
@@ -588,7 +588,7 @@ namespace VectorArt
 				path.AddBezier(236.25537f, 465.16992f, 239.69824f, 465.4746f, 242.02686f, 466.68945f, 243.54541f, 466.38477f);
 				path.AddBezier(243.54541f, 466.38477f, 245.06445f, 466.08203f, 246.98828f, 470.73828f, 246.98828f, 470.73828f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(222.68793f, 539.7915f), new PointF(222.68794f, 417.36774f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(222.68793f, 539.7915f), new PointF(222.68793f, 417.36774f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.39813992f, 0.43200842f, 0.5115751f, 0.5638709f, 0.60301757f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 0, 93, 9),Color.FromArgb(255, 0, 93, 9),Color.FromArgb(255, 0, 91, 4),Color.FromArgb(255, 0, 88, 0),Color.FromArgb(255, 2, 134, 16),Color.FromArgb(255, 4, 180, 32),Color.FromArgb(255, 4, 180, 32) };
@@ -638,7 +638,7 @@ namespace VectorArt
 				path.AddBezier(399.4707f, 476.30762f, 403.5205f, 476.7129f, 406.75977f, 478.63672f, 408.1787f, 478.43457f);
 				path.AddBezier(408.1787f, 478.43457f, 409.5957f, 478.23145f, 412.43164f, 481.26953f, 412.43164f, 481.26953f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(386.9121f, 425.76077f), new PointF(386.91208f, 557.41644f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(386.9121f, 425.76077f), new PointF(386.9121f, 557.41644f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.38767815f, 0.5f, 0.61232185f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 87, 228, 171),Color.FromArgb(255, 87, 228, 171),Color.FromArgb(255, 49, 167, 171),Color.FromArgb(255, 10, 106, 172),Color.FromArgb(255, 10, 106, 172) };
@@ -684,7 +684,7 @@ namespace VectorArt
 				path.AddBezier(292.34814f, 457.0703f, 292.34814f, 457.0703f, 300.44824f, 447.75586f, 319.07812f, 447.55273f);
 				path.AddBezier(319.07812f, 447.55273f, 337.708f, 447.3506f, 347.125f, 456.86816f, 347.125f, 456.86816f);
 				path.CloseFigure();
-				tempBrush = new LinearGradientBrush(new PointF(319.73633f, 393.38235f), new PointF(319.7363f, 536.2508f), Color.White, Color.Black);
+				tempBrush = new LinearGradientBrush(new PointF(319.73633f, 393.38235f), new PointF(319.73633f, 536.2508f), Color.White, Color.Black);
 				if (colorBlend == null) colorBlend = new ColorBlend();
 				colorBlend.Positions = new[] { 0, 0.3834075f, 0.5f, 0.6165925f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 18, 232, 173),Color.FromArgb(255, 18, 232, 173),Color.FromArgb(255, 9, 157, 142),Color.FromArgb(255, 0, 81, 110),Color.FromArgb(255, 0, 81, 110) };

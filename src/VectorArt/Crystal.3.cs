@@ -7,6 +7,14 @@ namespace VectorArt
         public partial class MarblesInfo : Common, IAIGraphicObject
         {
             /// <summary>
+            /// The path is the extent of the figures that Paint draws in Crystal.2.cs.
+            /// </summary>
+            public MarblesInfo()
+            {
+                pathCache.AddRectangle(System.Drawing.RectangleF.FromLTRB(187.75684f, 369.18489f, 425.90112f, 586.1681f));
+            }
+
+            /// <summary>
             /// Always a new empty array, never null.
             /// </summary>
             public override IAIGraphicObject[] Children {get{return new IAIGraphicObject [0];}}

@@ -1,7 +1,24 @@
 using System.Drawing.Drawing2D;
 namespace VectorArt {
 	public partial class Crystal : Common, IAIGraphicObject {
-		
+		Dark_shadowInfo dark_shadow = new Dark_shadowInfo();
+		MarblesInfo marbles = new MarblesInfo();
+		ReflectionInfo reflection = new ReflectionInfo();
+		HighlightInfo highlight = new HighlightInfo();
+
+		public Crystal() {
+			AddPart(dark_shadow, dark_shadow.Name);
+			AddPart(marbles, marbles.Name);
+			AddPart(reflection, reflection.Name);
+			AddPart(highlight, highlight.Name);
+		}
+
+		// The shadow lies under the marbles, the reflection and highlight over them.
+		public override IAIGraphicObject[] Children {
+			get {
+				return new IAIGraphicObject[] { dark_shadow, marbles, reflection, highlight };
+			}
+		}
 		
 		public partial class ReflectionInfo : Common, IAIGraphicObject {
 

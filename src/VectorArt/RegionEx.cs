@@ -214,5 +214,20 @@ namespace VectorArt
 			return reg;
 		}
 
+		private Rectangle[] GetScanRegions()
+		{
+			if(scandata != null) return scandata;
+			// A null buffer asks for the size: a header of 8 ints, then nCount RECTs of 4 ints.
+			int[] data = new int[GetRegionData(hRgn, 0, null) / 4];
+			GetRegionData(hRgn, data.Length * 4, data);
+			scandata = new Rectangle[data[2]];
+			for(int i = 0; i < scandata.Length; i++)
+			{
+				int k = 8 + i * 4;
+				scandata[i] = Rectangle.FromLTRB(data[k], data[k + 1], data[k + 2], data[k + 3]);
+			}
+			return scandata;
+		}
+
 	}
 }
