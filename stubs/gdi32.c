@@ -131,7 +131,7 @@ int CreatePolyPolygonRgn(const POINT *points, const int *counts, int polygons, i
 			winding += mode == ALTERNATE ? 1 : (int)crossings[2 * i + 1];
 			if (mode == ALTERNATE ? winding % 2 == 0 : winding == 0)
 				continue;
-			/* Pixels x with x + 0.5 in [left, right). */
+			/* The pixels whose centres lie between this crossing and the next. */
 			int left = first_pixel(crossings[2 * i]);
 			int right = first_pixel(crossings[2 * i + 2]);
 			if (left >= right)
