@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using VectorArt;
@@ -8,10 +9,15 @@ public class DrawingTests
     // The box of the pixels that drawing paints, untransformed, onto a clear bitmap.
     static Rectangle PaintedBounds(IAIGraphicObject drawing)
     {
+        return PaintedBounds(g => drawing.Paint(g, new Matrix()));
+    }
+
+    static Rectangle PaintedBounds(Action<Graphics> paint)
+    {
         Rectangle painted = Rectangle.Empty;
         using (Bitmap bmp = new Bitmap(700, 500))
         {
-            using (Graphics g = Graphics.FromImage(bmp)) drawing.Paint(g, new Matrix());
+            using (Graphics g = Graphics.FromImage(bmp)) paint(g);
             for (int x = 0; x < bmp.Width; x++)
                 for (int y = 0; y < bmp.Height; y++)
                     if (bmp.GetPixel(x, y).A != 0)
@@ -85,6 +91,25 @@ public class DrawingTests
             Assert.Equal(10, fitted.Left, 3);
             Assert.Equal(100, fitted.Width, 3);
             Assert.Equal(20 + 150, fitted.Top + fitted.Height / 2, 3);
+        }
+    }
+
+    [Fact]
+    public void PaintIntoAPanelKeepsTheSurfacesTransform()
+    {
+        // Quality 4 with AntiAlias folds the surface's transform into the fit; quality 1 paints directly.
+        foreach (float quality in new[] { 4f, 1f })
+        {
+            Rectangle painted = PaintedBounds(g =>
+            {
+                g.SmoothingMode = SmoothingMode.AntiAlias;
+                g.TranslateTransform(200, 50);
+                new Cat().Paint(g, new RectangleF(0, 0, 100, 100), quality);
+            });
+            Assert.InRange(painted.Left, 200, 202);
+            Assert.InRange(painted.Right, 298, 300);
+            Assert.InRange(painted.Top, 50, 150);
+            Assert.InRange(painted.Bottom, 50, 150);
         }
     }
 }

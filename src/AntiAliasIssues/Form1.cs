@@ -245,6 +245,12 @@ namespace AntiAliasIssues
 							"" + (int)(rr.Width + 0.5) + "w x " + (int)(rr.Height + 0.5) + "h", f, 
 							sfb, rtf, sf);
 						
+						sf.Dispose();
+						f.Dispose();
+						sfb.Dispose();
+						b1.Dispose();
+						b2.Dispose();
+						
 		}
 
 		private void menuItem2_Click(object sender, System.EventArgs e)

@@ -29,7 +29,7 @@ namespace VectorArt {
 				// The surface's placement is saved before anything changes so it can be put back
 				// at the end. Every figure below is given in the object's own coordinates and
 				// depends on Transform(t) being in force while it is drawn.
-				Matrix transformMatrix = g.Transform.Clone();
+				Matrix transformMatrix = g.Transform;
 				// SmoothingMode.Invalid means "leave the surface as it is", because GDI+ rejects
 				// Invalid as a value to set. Any other value replaces the caller's setting for the
 				// rest of this call.
@@ -45,6 +45,8 @@ namespace VectorArt {
 				// maps it onto the surface. All the numbers below assume this mapping is already
 				// applied, and none of them are pre-transformed.
 				g.Transform = Transform(t);
+				// The caller's clip, read in this space, is put back after each exclusion below.
+				Region clip = g.Clip;
 
 				p.StartFigure();
 				p.AddBezier(372.49902f, 241.00098f, 372.49902f, 241.00098f, 393.49902f, 237.00098f, 402.49902f, 237.00098f);
@@ -534,12 +536,11 @@ namespace VectorArt {
 				// This figure uses a two-pass fill. First the face-shaped region p is painted only
 				// where it lies outside gp, using the gradient's outer colour. Then the path
 				// gradient is drawn on top. A PathGradientBrush paints only inside its own path,
-				// so without the first pass the band between gp and p would stay empty. ResetClip
-				// afterwards removes all clipping, including any clip the caller had set, not just
-				// the exclusion made here.
-				g.ExcludeClip(new Region(gp));
-				g.FillPath(new SolidBrush(Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173))), p);
-				g.ResetClip();
+				// so without the first pass the band between gp and p would stay empty. Putting
+				// the caller's clip back afterwards removes only the exclusion made here.
+				using (Region excluded = new Region(gp)) g.ExcludeClip(excluded);
+				using (Brush solid = new SolidBrush(Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)))) g.FillPath(solid, p);
+				g.Clip = clip;
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -583,11 +584,11 @@ namespace VectorArt {
 				};
 				((PathGradientBrush)(b)).InterpolationColors = cb;
 				// This is the same two-pass fill as the other cheek: paint outside gp with the
-				// outer colour, then fill with the path gradient. The caller's clip is cleared
+				// outer colour, then fill with the path gradient. The caller's clip is put back
 				// again here.
-				g.ExcludeClip(new Region(gp));
-				g.FillPath(new SolidBrush(Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173))), p);
-				g.ResetClip();
+				using (Region excluded = new Region(gp)) g.ExcludeClip(excluded);
+				using (Brush solid = new SolidBrush(Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)))) g.FillPath(solid, p);
+				g.Clip = clip;
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -1251,9 +1252,11 @@ namespace VectorArt {
 					pen.Dispose();
 				}
 				// This puts back the placement saved at the start, so the caller's later drawing
-				// is not shifted by this object. Smoothing mode, text hint and clip are not put
-				// back here, so the surface keeps whatever this method last set for them.
+				// is not shifted by this object. Smoothing mode and text hint are not put back
+				// here, so the surface keeps whatever this method last set for them.
 				g.Transform = transformMatrix;
+				transformMatrix.Dispose();
+				clip.Dispose();
 			}
 		}
 	}

@@ -178,7 +178,8 @@ namespace VectorArt
 		{
 			// An invisible object skips its children as well.
 			if(!(IsVisible || IncludeInvisibleObjectsInBounds)) return;
-			RectangleF data = Path(m).GetBounds();
+			RectangleF data;
+			using(GraphicsPath path = Path(m)) data = path.GetBounds();
 			if(!data.IsEmpty) 
 			{
 				// An empty total means nothing has been found yet, so the first non-empty box
@@ -325,7 +326,7 @@ namespace VectorArt
 				// restored afterwards.
 				g.Transform = new Matrix();
 				Matrix m2 = (Matrix) m.Clone();
-				m2.Multiply(sm);
+				m2.Multiply(sm, MatrixOrder.Append);
 				Paint(g, m2);
 				g.Transform = sm;
 			}
@@ -390,7 +391,9 @@ namespace VectorArt
 				m = StandardTransform(bounds);
 				Matrix sm = g.Transform;
 				g.Transform = new Matrix();
-				Paint(g, m);
+				Matrix m2 = (Matrix) m.Clone();
+				m2.Multiply(sm, MatrixOrder.Append);
+				Paint(g, m2);
 				g.Transform = sm;
 			}
 		}

@@ -26,10 +26,10 @@ namespace VectorArt
 				Pen tempPen = null;
 				Brush tempBrush = null;
 				ColorBlend colorBlend = null;
-				// The transform is cloned so it can be put back at the end. Reading g.Transform
+				// The transform is saved so it can be put back at the end. Reading g.Transform
 				// yields its own Matrix, so later changes to g.Transform do not alter this saved
 				// value.
-				var oldMatrix = g.Transform.Clone();
+				var oldMatrix = g.Transform;
 				// SmoothingMode.Invalid means "not set": the surface keeps its current smoothing.
 				// Any other value replaces it, and this method never restores it.
 				if (SmoothingMode != SmoothingMode.Invalid) g.SmoothingMode = SmoothingMode;
@@ -40,6 +40,8 @@ namespace VectorArt
 				// returns maps that space onto the surface, so moving or scaling the piece belongs
 				// there, not in the numbers.
 				g.Transform =Transform(t);
+				// The caller's clip, read in this space, is put back after each exclusion below.
+				Region clip = g.Clip;
 
 				// Each marble is drawn as a pair of fills, back to front. First its full outline
 				// gets a radial body gradient, then a cap shape gets a linear shading gradient.
@@ -87,15 +89,14 @@ namespace VectorArt
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
 				// Excluding the gradient circle from the clip confines the next solid fill to the
 				// parts of the outline that lie outside the circle.
-				g.ExcludeClip(new Region(tempPath));
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
 				// The solid colour equals the gradient's position-0 colour, which is its boundary
 				// colour. That way the area outside the circle joins the gradient's edge without a
 				// visible seam.
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 242, 239, 194)), path);
-				// The clip must be reset before the gradient fill, or the excluded circle would
-				// also block the gradient itself. ResetClip leaves the surface with an unlimited
-				// clip.
-				g.ResetClip();
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 242, 239, 194))) g.FillPath(solid, path);
+				// The caller's clip must be put back before the gradient fill, or the excluded
+				// circle would also block the gradient itself.
+				g.Clip = clip;
 				// The order of these two lines matters only when a figure crosses itself. The
 				// solid pass above used the path's FillMode as it stood; Winding applies from the
 				// gradient pass on.
@@ -161,9 +162,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.23f, 0.61236f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 127, 253, 105),Color.FromArgb(255, 127, 253, 105),Color.FromArgb(255, 86, 251, 72),Color.FromArgb(255, 46, 249, 38),Color.FromArgb(255, 46, 249, 38) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 127, 253, 105)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 127, 253, 105))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -213,9 +214,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.23f, 0.61236f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 154, 254, 137),Color.FromArgb(255, 154, 254, 137),Color.FromArgb(255, 107, 252, 95),Color.FromArgb(255, 60, 250, 54),Color.FromArgb(255, 60, 250, 54) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 154, 254, 137)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 154, 254, 137))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -266,9 +267,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0f, 0f, 0.7f, 0.994382f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 242, 248, 238),Color.FromArgb(255, 242, 248, 238),Color.FromArgb(255, 230, 228, 218),Color.FromArgb(255, 217, 208, 198),Color.FromArgb(255, 217, 208, 198) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 242, 248, 238)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 242, 248, 238))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -328,9 +329,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.12f, 0.24157304f, 0.62f, 1f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 226, 254, 254),Color.FromArgb(255, 226, 254, 254),Color.FromArgb(255, 199, 251, 243),Color.FromArgb(255, 172, 247, 233),Color.FromArgb(255, 120, 247, 225),Color.FromArgb(255, 67, 246, 217),Color.FromArgb(255, 67, 246, 217) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 226, 254, 254)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 226, 254, 254))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -379,9 +380,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0f, 0.64f, 1f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 245, 250, 241),Color.FromArgb(255, 245, 250, 241),Color.FromArgb(255, 238, 234, 233),Color.FromArgb(255, 232, 219, 225),Color.FromArgb(255, 232, 219, 225) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 245, 250, 241)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 245, 250, 241))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -488,9 +489,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0f, 0f, 0.44f, 0.994382f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 170, 143, 139),Color.FromArgb(255, 170, 143, 139),Color.FromArgb(255, 192, 171, 173),Color.FromArgb(255, 214, 198, 208),Color.FromArgb(255, 214, 198, 208) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 170, 143, 139)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 170, 143, 139))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -518,9 +519,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.28f, 1f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 188, 253, 232),Color.FromArgb(255, 188, 253, 232),Color.FromArgb(255, 136, 252, 219),Color.FromArgb(255, 84, 251, 205),Color.FromArgb(255, 84, 251, 205) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 188, 253, 232)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 188, 253, 232))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -569,9 +570,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.28f, 1f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 143, 254, 124),Color.FromArgb(255, 143, 254, 124),Color.FromArgb(255, 102, 252, 89),Color.FromArgb(255, 60, 250, 54),Color.FromArgb(255, 60, 250, 54) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 143, 254, 124)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 143, 254, 124))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -620,9 +621,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.48f, 1f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 188, 253, 232),Color.FromArgb(255, 188, 253, 232),Color.FromArgb(255, 136, 252, 219),Color.FromArgb(255, 84, 251, 205),Color.FromArgb(255, 84, 251, 205) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 188, 253, 232)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 188, 253, 232))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -670,9 +671,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.39f, 1f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 158, 253, 231),Color.FromArgb(255, 158, 253, 231),Color.FromArgb(255, 90, 252, 202),Color.FromArgb(255, 23, 250, 173),Color.FromArgb(255, 23, 250, 173) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 158, 253, 231)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 158, 253, 231))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -718,9 +719,9 @@ namespace VectorArt
 				// highlight stays evenly translucent over the marble below.
 				colorBlend.Colors = new[] { Color.FromArgb(206, 114, 246, 224),Color.FromArgb(206, 114, 246, 224),Color.FromArgb(206, 160, 249, 234),Color.FromArgb(206, 206, 251, 244),Color.FromArgb(206, 206, 251, 244) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(206, 114, 246, 224)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(206, 114, 246, 224))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -797,9 +798,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0f, 0f, 0.54f, 0.994382f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 242, 248, 238),Color.FromArgb(255, 242, 248, 238),Color.FromArgb(255, 230, 228, 218),Color.FromArgb(255, 217, 208, 198),Color.FromArgb(255, 217, 208, 198) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 242, 248, 238)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 242, 248, 238))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -860,9 +861,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0, 0.33f, 0.865169f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 127, 253, 105),Color.FromArgb(255, 127, 253, 105),Color.FromArgb(255, 86, 251, 72),Color.FromArgb(255, 46, 249, 38),Color.FromArgb(255, 46, 249, 38) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 127, 253, 105)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 127, 253, 105))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -901,9 +902,9 @@ namespace VectorArt
 				// circle below, so the two passes meet without an edge.
 				colorBlend.Colors = new[] { Color.FromArgb(255, 4, 180, 32),Color.FromArgb(255, 4, 180, 32),Color.FromArgb(255, 2, 124, 16),Color.FromArgb(255, 0, 69, 0),Color.FromArgb(255, 0, 40, 0),Color.FromArgb(255, 0, 12, 0),Color.FromArgb(255, 0, 12, 0) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 4, 180, 32)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 4, 180, 32))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -933,9 +934,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0f, 0.05f, 0.11797806f, 0.39f, 1f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 243, 252, 114),Color.FromArgb(255, 243, 252, 114),Color.FromArgb(255, 240, 249, 94),Color.FromArgb(255, 236, 246, 73),Color.FromArgb(255, 231, 217, 36),Color.FromArgb(255, 225, 188, 0),Color.FromArgb(255, 225, 188, 0) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 243, 252, 114)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 243, 252, 114))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -966,9 +967,9 @@ namespace VectorArt
 				// circle is the lightest stop.
 				colorBlend.Colors = new[] { Color.FromArgb(178, 105, 87, 0),Color.FromArgb(178, 105, 87, 0),Color.FromArgb(178, 141, 110, 0),Color.FromArgb(178, 176, 134, 0),Color.FromArgb(178, 176, 134, 0) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(178, 105, 87, 0)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(178, 105, 87, 0))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -1035,9 +1036,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0f, 0.05f, 0.11797806f, 0.39f, 1f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 243, 252, 114),Color.FromArgb(255, 243, 252, 114),Color.FromArgb(255, 240, 249, 94),Color.FromArgb(255, 236, 246, 73),Color.FromArgb(255, 231, 217, 36),Color.FromArgb(255, 225, 188, 0),Color.FromArgb(255, 225, 188, 0) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 243, 252, 114)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 243, 252, 114))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -1068,9 +1069,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0f, 0f, 0.24f, 1f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(191, 77, 55, 0),Color.FromArgb(191, 77, 55, 0),Color.FromArgb(191, 127, 94, 0),Color.FromArgb(191, 176, 134, 0),Color.FromArgb(191, 176, 134, 0) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(191, 77, 55, 0)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(191, 77, 55, 0))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -1132,9 +1133,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0, 0f, 0.05f, 0.11797806f, 0.39f, 1f, 1 };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 243, 252, 114),Color.FromArgb(255, 243, 252, 114),Color.FromArgb(255, 240, 249, 94),Color.FromArgb(255, 236, 246, 73),Color.FromArgb(255, 231, 217, 36),Color.FromArgb(255, 225, 188, 0),Color.FromArgb(255, 225, 188, 0) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 243, 252, 114)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 243, 252, 114))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -1165,9 +1166,9 @@ namespace VectorArt
 				colorBlend.Positions = new[] { 0f, 0f, 0.24f, 1f, 1f };
 				colorBlend.Colors = new[] { Color.FromArgb(255, 77, 55, 0),Color.FromArgb(255, 77, 55, 0),Color.FromArgb(255, 127, 94, 0),Color.FromArgb(255, 176, 134, 0),Color.FromArgb(255, 176, 134, 0) };
 				((PathGradientBrush)tempBrush).InterpolationColors = colorBlend;
-				g.ExcludeClip(new Region(tempPath));
-				g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 77, 55, 0)), path);
-				g.ResetClip();
+				using (Region excluded = new Region(tempPath)) g.ExcludeClip(excluded);
+				using (Brush solid = new System.Drawing.SolidBrush(Color.FromArgb(255, 77, 55, 0))) g.FillPath(solid, path);
+				g.Clip = clip;
 				path.FillMode = System.Drawing.Drawing2D.FillMode.Winding;
 				g.FillPath(tempBrush, path);
 				if (tempBrush != null) tempBrush.Dispose();
@@ -1181,8 +1182,10 @@ namespace VectorArt
 				if (tempPath != null) tempPath.Dispose();
 				path.Dispose();
 				// Restoring the saved matrix keeps Transform(t) from leaking into whatever the
-				// caller draws next. Smoothing, text hint and clip are not put back.
+				// caller draws next. Smoothing and text hint are not put back.
 				g.Transform = oldMatrix;
+				oldMatrix.Dispose();
+				clip.Dispose();
 			}
 		}
 	}
