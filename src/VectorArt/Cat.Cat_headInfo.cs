@@ -10,7 +10,7 @@ namespace VectorArt {
         public partial class Cat_headInfo : Common, IAIGraphicObject {
 
             /// <summary>
-            /// The path is the extent of the figures that Paint draws in Cat.5.cs.
+            /// The path is the extent of the figures that Paint draws in Cat.Cat_headInfo.Paint.cs.
             /// </summary>
             public Cat_headInfo() {
                 pathCache.AddRectangle(System.Drawing.RectangleF.FromLTRB(269.16504f, 203.20355f, 546.83203f, 410.40996f));

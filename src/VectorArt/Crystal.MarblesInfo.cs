@@ -7,7 +7,7 @@ namespace VectorArt
         public partial class MarblesInfo : Common, IAIGraphicObject
         {
             /// <summary>
-            /// The path is the extent of the figures that Paint draws in Crystal.2.cs.
+            /// The path is the extent of the figures that Paint draws in Crystal.MarblesInfo.Paint.cs.
             /// </summary>
             public MarblesInfo()
             {
