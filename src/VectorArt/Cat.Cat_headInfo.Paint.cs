@@ -69,7 +69,7 @@ namespace VectorArt {
 				p.AddBezier(349.49902f, 216.00098f, 360.99902f, 229.00098f, 362.99902f, 239.00098f, 366.49902f, 241.00098f);
 				p.AddBezier(366.49902f, 241.00098f, 369.99902f, 243.00098f, 372.49902f, 241.00098f, 372.49902f, 241.00098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(192), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 192, 0));
 				// Winding fill mode paints every enclosed area of a self-crossing outline. Under
 				// Alternate, areas the outline wraps around twice would be left unpainted.
 				p.FillMode = FillMode.Winding;
@@ -110,11 +110,11 @@ namespace VectorArt {
 				cb.Positions[3] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 127, 93, 47),
+					Color.FromArgb(255, 0, 0, 0),
+					Color.FromArgb(255, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -145,11 +145,11 @@ namespace VectorArt {
 				cb.Positions[3] = (float)(0.64867216);
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 127, 93, 47),
+					Color.FromArgb(255, 0, 0, 0),
+					Color.FromArgb(255, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -177,11 +177,11 @@ namespace VectorArt {
 				cb.Positions[3] = (float)(0.6571478);
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(120), (int)(47)),
-					Color.FromArgb((int)(255), (int)(255), (int)(54), (int)(0)),
-					Color.FromArgb((int)(255), (int)(255), (int)(54), (int)(0))
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 120, 47),
+					Color.FromArgb(255, 255, 54, 0),
+					Color.FromArgb(255, 255, 54, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -209,11 +209,11 @@ namespace VectorArt {
 				cb.Positions[3] = (float)(0.58923274);
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(95), (int)(171), (int)(255)),
-					Color.FromArgb((int)(255), (int)(95), (int)(171), (int)(255)),
-					Color.FromArgb((int)(255), (int)(175), (int)(213), (int)(255)),
-					Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)),
-					Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255))
+					Color.FromArgb(255, 95, 171, 255),
+					Color.FromArgb(255, 95, 171, 255),
+					Color.FromArgb(255, 175, 213, 255),
+					Color.FromArgb(255, 255, 255, 255),
+					Color.FromArgb(255, 255, 255, 255)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -241,11 +241,11 @@ namespace VectorArt {
 				cb.Positions[3] = (float)(0.6348009);
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(95), (int)(171), (int)(255)),
-					Color.FromArgb((int)(255), (int)(95), (int)(171), (int)(255)),
-					Color.FromArgb((int)(255), (int)(175), (int)(213), (int)(255)),
-					Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)),
-					Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255))
+					Color.FromArgb(255, 95, 171, 255),
+					Color.FromArgb(255, 95, 171, 255),
+					Color.FromArgb(255, 175, 213, 255),
+					Color.FromArgb(255, 255, 255, 255),
+					Color.FromArgb(255, 255, 255, 255)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -273,11 +273,11 @@ namespace VectorArt {
 				cb.Positions[3] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(120), (int)(47)),
-					Color.FromArgb((int)(255), (int)(255), (int)(54), (int)(0)),
-					Color.FromArgb((int)(255), (int)(255), (int)(54), (int)(0))
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 120, 47),
+					Color.FromArgb(255, 255, 54, 0),
+					Color.FromArgb(255, 255, 54, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -304,11 +304,11 @@ namespace VectorArt {
 				cb.Positions[3] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 127, 93, 47),
+					Color.FromArgb(255, 0, 0, 0),
+					Color.FromArgb(255, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -336,11 +336,11 @@ namespace VectorArt {
 				cb.Positions[3] = (float)(0.74114347);
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(255), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 255, 187, 95),
+					Color.FromArgb(255, 127, 93, 47),
+					Color.FromArgb(255, 0, 0, 0),
+					Color.FromArgb(255, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -359,7 +359,7 @@ namespace VectorArt {
 				p.CloseFigure();
 				// The nose is filled with a solid colour and then outlined with a thin 0.5-unit
 				// round-joined pen.
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(191), (int)(0), (int)(130)));
+				b = new SolidBrush(Color.FromArgb(255, 191, 0, 130));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -372,7 +372,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(240), (int)(63), (int)(255));
+				pen.Color = Color.FromArgb(255, 240, 63, 255);
 				pen.LineJoin = LineJoin.Round;
 				pen.StartCap = LineCap.Round;
 				pen.EndCap = LineCap.Round;
@@ -408,11 +408,11 @@ namespace VectorArt {
 				cb.Positions[3] = (float)(0.676683);
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(255), (int)(12), (int)(31), (int)(0)),
-					Color.FromArgb((int)(255), (int)(12), (int)(31), (int)(0)),
-					Color.FromArgb((int)(255), (int)(9), (int)(143), (int)(0)),
-					Color.FromArgb((int)(255), (int)(6), (int)(255), (int)(0)),
-					Color.FromArgb((int)(255), (int)(6), (int)(255), (int)(0))
+					Color.FromArgb(255, 12, 31, 0),
+					Color.FromArgb(255, 12, 31, 0),
+					Color.FromArgb(255, 9, 143, 0),
+					Color.FromArgb(255, 6, 255, 0),
+					Color.FromArgb(255, 6, 255, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -431,7 +431,7 @@ namespace VectorArt {
 				p.CloseFigure();
 				// This white band under the mouth area is filled with no outline, so its edges
 				// meet the fills around it directly.
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -447,7 +447,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0));
+				pen.Color = Color.FromArgb(255, 0, 0, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				// Flat caps end the stroke exactly at the path's endpoints. The round-capped
@@ -464,7 +464,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(191), (int)(96), (int)(0));
+				pen.Color = Color.FromArgb(255, 191, 96, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -481,7 +481,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(191), (int)(96), (int)(0));
+				pen.Color = Color.FromArgb(255, 191, 96, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -526,11 +526,11 @@ namespace VectorArt {
 				// what lies beneath it. The first colour matches the solid brush used in the outer
 				// pass, so the two passes meet without a visible step.
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)),
-					Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)),
-					Color.FromArgb((int)(51), (int)(255), (int)(138), (int)(212)),
-					Color.FromArgb((int)(51), (int)(255), (int)(213), (int)(252)),
-					Color.FromArgb((int)(51), (int)(255), (int)(213), (int)(252))
+					Color.FromArgb(51, 255, 63, 173),
+					Color.FromArgb(51, 255, 63, 173),
+					Color.FromArgb(51, 255, 138, 212),
+					Color.FromArgb(51, 255, 213, 252),
+					Color.FromArgb(51, 255, 213, 252)
 				};
 				((PathGradientBrush)(b)).InterpolationColors = cb;
 				// This figure uses a two-pass fill. First the face-shaped region p is painted only
@@ -539,7 +539,7 @@ namespace VectorArt {
 				// so without the first pass the band between gp and p would stay empty. Putting
 				// the caller's clip back afterwards removes only the exclusion made here.
 				using (Region excluded = new Region(gp)) g.ExcludeClip(excluded);
-				using (Brush solid = new SolidBrush(Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)))) g.FillPath(solid, p);
+				using (Brush solid = new SolidBrush(Color.FromArgb(51, 255, 63, 173))) g.FillPath(solid, p);
 				g.Clip = clip;
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
@@ -576,18 +576,18 @@ namespace VectorArt {
 				cb.Positions[4] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)),
-					Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)),
-					Color.FromArgb((int)(51), (int)(255), (int)(138), (int)(212)),
-					Color.FromArgb((int)(51), (int)(255), (int)(213), (int)(252)),
-					Color.FromArgb((int)(51), (int)(255), (int)(213), (int)(252))
+					Color.FromArgb(51, 255, 63, 173),
+					Color.FromArgb(51, 255, 63, 173),
+					Color.FromArgb(51, 255, 138, 212),
+					Color.FromArgb(51, 255, 213, 252),
+					Color.FromArgb(51, 255, 213, 252)
 				};
 				((PathGradientBrush)(b)).InterpolationColors = cb;
 				// This is the same two-pass fill as the other cheek: paint outside gp with the
 				// outer colour, then fill with the path gradient. The caller's clip is put back
 				// again here.
 				using (Region excluded = new Region(gp)) g.ExcludeClip(excluded);
-				using (Brush solid = new SolidBrush(Color.FromArgb((int)(51), (int)(255), (int)(63), (int)(173)))) g.FillPath(solid, p);
+				using (Brush solid = new SolidBrush(Color.FromArgb(51, 255, 63, 173))) g.FillPath(solid, p);
 				g.Clip = clip;
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
@@ -603,7 +603,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0));
+				pen.Color = Color.FromArgb(255, 0, 0, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -618,7 +618,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0));
+				pen.Color = Color.FromArgb(255, 0, 0, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -633,7 +633,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0));
+				pen.Color = Color.FromArgb(255, 0, 0, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -650,7 +650,7 @@ namespace VectorArt {
 				p.AddBezier(528.16504f, 274.00098f, 528.16504f, 273.26465f, 528.7627f, 272.66748f, 529.499f, 272.66748f);
 				p.AddBezier(529.499f, 272.66748f, 530.23535f, 272.66748f, 530.833f, 273.26465f, 530.833f, 274.00098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -665,7 +665,7 @@ namespace VectorArt {
 				p.AddBezier(459.66504f, 297.50098f, 459.66504f, 296.9121f, 460.14355f, 296.43408f, 460.73242f, 296.43408f);
 				p.AddBezier(460.73242f, 296.43408f, 461.3213f, 296.43408f, 461.7998f, 296.9121f, 461.7998f, 297.50098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -678,7 +678,7 @@ namespace VectorArt {
 				p.AddBezier(354.43164f, 297.50098f, 354.43164f, 296.9121f, 354.91016f, 296.43408f, 355.49902f, 296.43408f);
 				p.AddBezier(355.49902f, 296.43408f, 356.0879f, 296.43408f, 356.5664f, 296.9121f, 356.5664f, 297.50098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -691,7 +691,7 @@ namespace VectorArt {
 				p.AddBezier(344.68164f, 299.18408f, 344.68164f, 298.5952f, 345.16016f, 298.1172f, 345.74902f, 298.1172f);
 				p.AddBezier(345.74902f, 298.1172f, 346.3379f, 298.1172f, 346.8164f, 298.5952f, 346.8164f, 299.18408f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -704,7 +704,7 @@ namespace VectorArt {
 				p.AddBezier(335.36426f, 302.25098f, 335.36426f, 301.6621f, 335.84277f, 301.18408f, 336.43164f, 301.18408f);
 				p.AddBezier(336.43164f, 301.18408f, 337.0205f, 301.18408f, 337.49902f, 301.6621f, 337.49902f, 302.25098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -717,7 +717,7 @@ namespace VectorArt {
 				p.AddBezier(469.83203f, 298.83447f, 469.83203f, 298.2456f, 470.31055f, 297.76758f, 470.8994f, 297.76758f);
 				p.AddBezier(470.8994f, 297.76758f, 471.48828f, 297.76758f, 471.9668f, 298.2456f, 471.9668f, 298.83447f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -730,7 +730,7 @@ namespace VectorArt {
 				p.AddBezier(478.66504f, 302.00098f, 478.66504f, 301.4121f, 479.14355f, 300.93408f, 479.73242f, 300.93408f);
 				p.AddBezier(479.73242f, 300.93408f, 480.3213f, 300.93408f, 480.7998f, 301.4121f, 480.7998f, 302.00098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -743,7 +743,7 @@ namespace VectorArt {
 				p.AddBezier(544.16504f, 286.00098f, 544.16504f, 285.26465f, 544.7627f, 284.66748f, 545.499f, 284.66748f);
 				p.AddBezier(545.499f, 284.66748f, 546.23535f, 284.66748f, 546.833f, 285.26465f, 546.833f, 286.00098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -756,7 +756,7 @@ namespace VectorArt {
 				p.AddBezier(538.66504f, 302.50098f, 538.66504f, 301.76465f, 539.2627f, 301.16748f, 539.999f, 301.16748f);
 				p.AddBezier(539.999f, 301.16748f, 540.73535f, 301.16748f, 541.333f, 301.76465f, 541.333f, 302.50098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -771,7 +771,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0));
+				pen.Color = Color.FromArgb(255, 0, 0, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -786,7 +786,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0));
+				pen.Color = Color.FromArgb(255, 0, 0, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -801,7 +801,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0));
+				pen.Color = Color.FromArgb(255, 0, 0, 0);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -816,7 +816,7 @@ namespace VectorArt {
 				p.AddBezier(287.833f, 274.00098f, 287.833f, 273.26465f, 287.23535f, 272.66748f, 286.49902f, 272.66748f);
 				p.AddBezier(286.49902f, 272.66748f, 285.7627f, 272.66748f, 285.16504f, 273.26465f, 285.16504f, 274.00098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -829,7 +829,7 @@ namespace VectorArt {
 				p.AddBezier(271.833f, 286.00098f, 271.833f, 285.26465f, 271.23535f, 284.66748f, 270.49902f, 284.66748f);
 				p.AddBezier(270.49902f, 284.66748f, 269.7627f, 284.66748f, 269.16504f, 285.26465f, 269.16504f, 286.00098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -842,7 +842,7 @@ namespace VectorArt {
 				p.AddBezier(277.333f, 302.50098f, 277.333f, 301.76465f, 276.73535f, 301.16748f, 275.99902f, 301.16748f);
 				p.AddBezier(275.99902f, 301.16748f, 275.2627f, 301.16748f, 274.66504f, 301.76465f, 274.66504f, 302.50098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(0), (int)(0), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -856,7 +856,7 @@ namespace VectorArt {
 				p.AddBezier(354.73242f, 272.1372f, 353.7461f, 272.1372f, 352.94727f, 271.33643f, 352.94727f, 270.3506f);
 				p.AddBezier(352.94727f, 270.3506f, 352.94727f, 269.36426f, 353.7461f, 268.56445f, 354.73242f, 268.56445f);
 				p.AddLine((float)(354.73242), (float)(268.56445), (float)(354.73242), (float)(268.56445));
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -869,7 +869,7 @@ namespace VectorArt {
 				p.AddBezier(433.35742f, 277.7163f, 432.67578f, 277.7163f, 432.125f, 277.16455f, 432.125f, 276.4839f);
 				p.AddBezier(432.125f, 276.4839f, 432.125f, 275.8042f, 432.67578f, 275.25244f, 433.35742f, 275.25244f);
 				p.AddLine((float)(433.35742), (float)(275.25244), (float)(433.35742), (float)(275.25244));
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -883,7 +883,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(191), (int)(96), (int)(0));
+				pen.Color = Color.FromArgb(255, 191, 96, 0);
 				// The miter limit is not set here, but it has no effect with round joins. It is
 				// still inherited by the next stroke, which sets its own value anyway.
 				pen.LineJoin = LineJoin.Round;
@@ -899,7 +899,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(184), (int)(78), (int)(0));
+				pen.Color = Color.FromArgb(255, 184, 78, 0);
 				pen.LineJoin = LineJoin.Round;
 				pen.StartCap = LineCap.Round;
 				pen.EndCap = LineCap.Round;
@@ -915,7 +915,7 @@ namespace VectorArt {
 				p.AddBezier(350.02344f, 272.25098f, 350.02344f, 269.36523f, 352.36328f, 267.02637f, 355.24902f, 267.02637f);
 				p.AddBezier(355.24902f, 267.02637f, 358.1338f, 267.02637f, 360.47363f, 269.36523f, 360.47363f, 272.25098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -924,7 +924,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(5), (int)(0), (int)(95));
+				pen.Color = Color.FromArgb(255, 5, 0, 95);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Flat;
@@ -941,7 +941,7 @@ namespace VectorArt {
 				p.AddBezier(352.63574f, 272.25098f, 352.63574f, 270.8086f, 353.80566f, 269.63867f, 355.24902f, 269.63867f);
 				p.AddBezier(355.24902f, 269.63867f, 356.6914f, 269.63867f, 357.86133f, 270.8086f, 357.86133f, 272.25098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -950,7 +950,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(68), (int)(63), (int)(255));
+				pen.Color = Color.FromArgb(255, 68, 63, 255);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Flat;
@@ -967,7 +967,7 @@ namespace VectorArt {
 				p.AddBezier(427.5459f, 279.25098f, 427.5459f, 276.6538f, 429.65137f, 274.54883f, 432.24902f, 274.54883f);
 				p.AddBezier(432.24902f, 274.54883f, 434.84473f, 274.54883f, 436.95117f, 276.6538f, 436.95117f, 279.25098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -976,7 +976,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(5), (int)(0), (int)(95));
+				pen.Color = Color.FromArgb(255, 5, 0, 95);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Flat;
@@ -992,7 +992,7 @@ namespace VectorArt {
 				p.AddBezier(429.89746f, 279.25098f, 429.89746f, 277.95264f, 430.9502f, 276.8999f, 432.24902f, 276.8999f);
 				p.AddBezier(432.24902f, 276.8999f, 433.54785f, 276.8999f, 434.6006f, 277.95264f, 434.6006f, 279.25098f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 255, 255));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -1001,7 +1001,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(68), (int)(63), (int)(255));
+				pen.Color = Color.FromArgb(255, 68, 63, 255);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Flat;
@@ -1030,7 +1030,7 @@ namespace VectorArt {
 				}
 				// The alpha value of 114 is what lets the face show through the swirl. At 255 the
 				// swirl would become a solid white band.
-				pen.Color = Color.FromArgb((int)(114), (int)(255), (int)(255), (int)(255));
+				pen.Color = Color.FromArgb(114, 255, 255, 255);
 				pen.LineJoin = LineJoin.Round;
 				pen.StartCap = LineCap.Round;
 				pen.EndCap = LineCap.Round;
@@ -1048,7 +1048,7 @@ namespace VectorArt {
 				p.AddBezier(402.333f, 399.33496f, 396.333f, 390.83496f, 399.833f, 378.83398f, 412.333f, 374.33398f);
 				p.AddBezier(412.333f, 374.33398f, 416.833f, 370.33398f, 434.333f, 362.33398f, 449.833f, 372.33398f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(192), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 192, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -1064,7 +1064,7 @@ namespace VectorArt {
 				p.AddBezier(387.833f, 403.33496f, 387.833f, 403.33496f, 397.333f, 412.33496f, 407.833f, 398.83496f);
 				p.AddBezier(407.833f, 398.83496f, 407.833f, 398.83496f, 418.333f, 379.83398f, 397.833f, 375.33398f);
 				p.CloseFigure();
-				b = new SolidBrush(Color.FromArgb((int)(255), (int)(255), (int)(192), (int)(0)));
+				b = new SolidBrush(Color.FromArgb(255, 255, 192, 0));
 				p.FillMode = FillMode.Winding;
 				g.FillPath(b, p);
 				if (b != null) {
@@ -1089,11 +1089,11 @@ namespace VectorArt {
 				cb.Positions[3] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 127, 93, 47),
+					Color.FromArgb(147, 0, 0, 0),
+					Color.FromArgb(147, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -1120,11 +1120,11 @@ namespace VectorArt {
 				cb.Positions[3] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 127, 93, 47),
+					Color.FromArgb(147, 0, 0, 0),
+					Color.FromArgb(147, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -1149,11 +1149,11 @@ namespace VectorArt {
 				cb.Positions[3] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 127, 93, 47),
+					Color.FromArgb(147, 0, 0, 0),
+					Color.FromArgb(147, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -1178,11 +1178,11 @@ namespace VectorArt {
 				cb.Positions[3] = 1;
 				cb.Positions[4] = 1;
 				cb.Colors = new Color[] {
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(255), (int)(187), (int)(95)),
-					Color.FromArgb((int)(147), (int)(127), (int)(93), (int)(47)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0)),
-					Color.FromArgb((int)(147), (int)(0), (int)(0), (int)(0))
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 255, 187, 95),
+					Color.FromArgb(147, 127, 93, 47),
+					Color.FromArgb(147, 0, 0, 0),
+					Color.FromArgb(147, 0, 0, 0)
 				};
 				((LinearGradientBrush)(b)).InterpolationColors = cb;
 				p.FillMode = FillMode.Winding;
@@ -1199,7 +1199,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255));
+				pen.Color = Color.FromArgb(255, 255, 255, 255);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -1214,7 +1214,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255));
+				pen.Color = Color.FromArgb(255, 255, 255, 255);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				pen.StartCap = LineCap.Round;
@@ -1229,7 +1229,7 @@ namespace VectorArt {
 				if (pen == null) {
 					pen = new Pen(Color.Red);
 				}
-				pen.Color = Color.FromArgb((int)(255), (int)(255), (int)(255), (int)(255));
+				pen.Color = Color.FromArgb(255, 255, 255, 255);
 				pen.MiterLimit = 4;
 				pen.LineJoin = LineJoin.Miter;
 				// Unlike the two strokes before it, this one has flat caps. It therefore stops
