@@ -57,8 +57,7 @@ namespace VectorArt
 					get
 					{
 						// Leaf shape: always an empty array, never null.
-						IAIGraphicObject[] modelref = new IAIGraphicObject[0];
-						return modelref;
+						return new IAIGraphicObject[0];
 					}
 				}
 

@@ -21,7 +21,7 @@ namespace VectorArt {
             /// A fresh empty array on each call, never null.
             /// </summary>
             public override IAIGraphicObject[] Children {
-                get { IAIGraphicObject[] result = new IAIGraphicObject[] { }; return result; }
+                get { return new IAIGraphicObject[] { }; }
             }
 
             public String Name { get { return "Cat_head"; } }

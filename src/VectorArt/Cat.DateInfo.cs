@@ -9,9 +9,7 @@ namespace VectorArt
                 get
                 {
                     // The date is a leaf, so callers always get an empty array, never null.
-                    IAIGraphicObject[] children = new IAIGraphicObject[0];
-                
-                    return children;
+                    return new IAIGraphicObject[0];
                 }
 
             }

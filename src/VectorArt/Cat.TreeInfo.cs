@@ -14,9 +14,7 @@ namespace VectorArt
                 get
                 {
                     // A fresh empty array on each call, never null.
-                    IAIGraphicObject[] children =
-                            new IAIGraphicObject[0];
-                    return children;
+                    return new IAIGraphicObject[0];
                 }
             }
 

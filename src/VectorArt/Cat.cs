@@ -17,7 +17,7 @@ namespace VectorArt
             get
             {
                 GraphicsPath gp = new GraphicsPath();
-                StringFormat sf = new StringFormat(); ;
+                StringFormat sf = new StringFormat();
                 sf.FormatFlags = StringFormatFlags.NoClip;
                 // Text is added at point (30, 30) with em size 70; NoClip keeps glyph parts that
                 // extend past the layout box.
@@ -109,15 +109,14 @@ namespace VectorArt
         {
             get
             {
-                IAIGraphicObject[] ret = new IAIGraphicObject[]{ tree, date, cheshire_cat, cat_head };
-                return ret;
+                return new IAIGraphicObject[]{ tree, date, cheshire_cat, cat_head };
             }
         }
         public  FillmoreInfo FillmoreObject
         {
             get
             {
-                return objInfo as FillmoreInfo;
+                return objInfo;
             }
         }
 
@@ -131,8 +130,7 @@ namespace VectorArt
             {
                 get
                 {
-                    IAIGraphicObject[] c = new IAIGraphicObject[] { };
-                    return c;
+                    return new IAIGraphicObject[] { };
                 }
             }
             public string Name { get { return "Fillmore"; } }
@@ -144,8 +142,7 @@ namespace VectorArt
                 // last.
                 for (IAIGraphicObject o = this; o != null; o = o.Parent)
                 {
-                    Matrix rt = o.RelativeTransform();
-                    m2.Multiply(rt, MatrixOrder.Append);
+                    m2.Multiply(o.RelativeTransform(), MatrixOrder.Append);
                 }
                 // The caller's matrix is appended after the whole parent chain, so it acts on
                 // already placed coordinates rather than being nested inside the hierarchy.
@@ -166,8 +163,7 @@ namespace VectorArt
             // parent's in turn, up to the root.
             for (IAIGraphicObject o = this; o != null; o = o.Parent)
             {
-                Matrix rt = o.RelativeTransform();
-                m2.Multiply(rt, MatrixOrder.Append);
+                m2.Multiply(o.RelativeTransform(), MatrixOrder.Append);
             }
             m2.Multiply(m, MatrixOrder.Append);
             return m2;
@@ -178,7 +174,7 @@ namespace VectorArt
             if (ObjectInfo != null)
                 throw new System.Exception();
             objInfo = Common.CreateFillmoreInfo();
-            FillmoreInfo fi = (FillmoreInfo)objInfo;
+            FillmoreInfo fi = objInfo;
             // The info takes the current path, and D is then given a new empty path, so the two no
             // longer share one path object.
             fi.D = D;
@@ -186,7 +182,6 @@ namespace VectorArt
             fi.Initialized = true;
             fi.EvenOddFilling = true;
             fi.fm_newPen = new System.Drawing.Pen(Color.FromArgb(255, 255, 255), 1);
-            fi.fm_newPen.MiterLimit = 10;
             fi.fm_newPen.MiterLimit = 1;
             fi.fm_newPen.Alignment = System.Drawing.Drawing2D.PenAlignment.Center;
             System.Drawing.Drawing2D.GraphicsPath gp = new System.Drawing.Drawing2D.GraphicsPath();

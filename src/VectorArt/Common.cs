@@ -14,9 +14,9 @@ namespace VectorArt
 	public class Common
 	{
 		/// <summary>
-		/// Minus one is SmoothingMode.Invalid, so no mode is chosen until one is assigned.
+		/// Invalid means that no mode is chosen until one is assigned.
 		/// </summary>
-		protected SmoothingMode smoothingMode = (SmoothingMode) (-1);
+		protected SmoothingMode smoothingMode = SmoothingMode.Invalid;
 		protected TextRenderingHint textRenderingHint = TextRenderingHint.SystemDefault;
 		protected bool isVisible = true;
 		protected Matrix transform = new Matrix();
@@ -270,7 +270,6 @@ namespace VectorArt
 				1/bbox.Height * c.Height : 1/bbox.Width *  c.Width;
 			float dx = (c.Width - bbox.Width * mag )/2;
 			float dy = (c.Height - bbox.Height * mag )/2;
-			ret = new Matrix();
 			
 			// The origin shift is in drawing units because it comes before the scale; the later
 			// offsets are in device pixels.
@@ -400,7 +399,7 @@ namespace VectorArt
 		
 		public virtual void Paint(Graphics g, RectangleF bounds, float quality)
 		{
-			Matrix m = new Matrix();
+			Matrix m;
 			Paint(g, bounds, quality, out m);
 		}
 

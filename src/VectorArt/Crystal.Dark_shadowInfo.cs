@@ -10,10 +10,9 @@ namespace VectorArt
                 {
                     // A fresh empty array on each get, so the element always reports zero
                     // children.
-                    IAIGraphicObject[] children = new IAIGraphicObject[]
+                    return new IAIGraphicObject[]
                     {
                     };
-                    return children;
                 }
             }
 

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 
-#pragma warning disable 108,114
-
 namespace VectorArt
 {
 	/// <summary>
@@ -23,7 +21,6 @@ namespace VectorArt
 				if (!IsVisible) return;
 				var path = new GraphicsPath();
 				GraphicsPath tempPath = null;
-				Pen tempPen = null;
 				Brush tempBrush = null;
 				ColorBlend colorBlend = null;
 				// The transform is saved so it can be put back at the end. Reading g.Transform
@@ -1174,9 +1171,6 @@ namespace VectorArt
 				if (tempBrush != null) tempBrush.Dispose();
 				path.Reset();
 
-				// tempPen is never assigned in this method, so this check finds null and does
-				// nothing. Only tempPath and path hold resources here.
-				if (tempPen != null) tempPen.Dispose();
 				// tempPath is non-null here whenever at least one radial block ran. It is disposed
 				// after its last use by a PathGradientBrush.
 				if (tempPath != null) tempPath.Dispose();

@@ -25,8 +25,7 @@ namespace VectorArt {
 			
 			public override IAIGraphicObject[] Children {
 				get {
-					IAIGraphicObject[] ret = new IAIGraphicObject[0];
-					return ret;
+					return new IAIGraphicObject[0];
 				}
 			}
 			

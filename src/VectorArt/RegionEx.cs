@@ -120,7 +120,7 @@ namespace VectorArt
 		
 		public bool Contains(int x, int y)
 		{
-			return !(PtInRegion(hRgn, x, y) == 0);
+			return PtInRegion(hRgn, x, y) != 0;
 		}
 
 		private void DeleteRegion()
@@ -167,9 +167,9 @@ namespace VectorArt
 				// Coordinates are truncated to whole pixels.
 				tpoints[i].x = (int) points[i].X;
 				tpoints[i].y = (int) points[i].Y;
-				// Type 0 starts a new figure, so a 4-point figure followed by a 3-point figure
-				// gives counts {4, 3}.
-				if(types[i] == 0) 
+				// A Start point begins a new figure, so a 4-point figure followed by a 3-point
+				// figure gives counts {4, 3}.
+				if(types[i] == (byte) PathPointType.Start) 
 				{
 					if(count > 0) countsArray.Add(count);
 					count = 0;
