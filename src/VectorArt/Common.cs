@@ -21,7 +21,7 @@ namespace VectorArt
 		protected bool isVisible = true;
 		protected Matrix transform = new Matrix();
 		protected IAIGraphicObject parent = null; 
-		protected Hashtable hash = new Hashtable(); 
+		protected Hashtable partsByName = new Hashtable(); 
 		protected GraphicsPath pathCache = new GraphicsPath();
 		protected bool bIncludeInvisibleObjectsInBounds = false;
 
@@ -55,7 +55,7 @@ namespace VectorArt
 		protected void AddPart(Common part, string name)
 		{
 			part.parent = (IAIGraphicObject) this;
-			hash[name.ToLower()] = part;
+			partsByName[name.ToLower()] = part;
 		}
 
 		public virtual Region Region()
@@ -209,7 +209,7 @@ namespace VectorArt
 		public IAIGraphicObject FindChild(string name)
 		{
 			// Keys are looked up lower-cased, and a missing name yields null.
-			return (IAIGraphicObject) hash[name.ToLower()];
+			return (IAIGraphicObject) partsByName[name.ToLower()];
 		}
 		
 		public virtual bool IsVisible
