@@ -320,14 +320,7 @@ namespace VectorArt
 			if(suppressScaling)
 			{
 				m = StandardTransform(bounds);
-				Matrix sm = g.Transform;
-				// g's own transform is folded into m2, so it is cleared while painting and
-				// restored afterwards.
-				g.Transform = new Matrix();
-				Matrix m2 = (Matrix) m.Clone();
-				m2.Multiply(sm, MatrixOrder.Append);
-				Paint(g, m2);
-				g.Transform = sm;
+				PaintUnderSurfaceTransform(g, m);
 			}
 			else
 			{
@@ -388,13 +381,22 @@ namespace VectorArt
 			else
 			{
 				m = StandardTransform(bounds);
-				Matrix sm = g.Transform;
-				g.Transform = new Matrix();
-				Matrix m2 = (Matrix) m.Clone();
-				m2.Multiply(sm, MatrixOrder.Append);
-				Paint(g, m2);
-				g.Transform = sm;
+				PaintUnderSurfaceTransform(g, m);
 			}
+		}
+
+		/// <summary>
+		/// Paints under m followed by g's own transform, which is folded into m2, so it is
+		/// cleared while painting and restored afterwards.
+		/// </summary>
+		void PaintUnderSurfaceTransform(Graphics g, Matrix m)
+		{
+			Matrix sm = g.Transform;
+			g.Transform = new Matrix();
+			Matrix m2 = (Matrix) m.Clone();
+			m2.Multiply(sm, MatrixOrder.Append);
+			Paint(g, m2);
+			g.Transform = sm;
 		}
 		
 		public virtual void Paint(Graphics g, RectangleF bounds, float quality)
